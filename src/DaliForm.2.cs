@@ -233,6 +233,104 @@ namespace GenericHid
             }
         }
 
+        /// <summary>
+        /// Reads the vendor and product IDs, in hex, from their text boxes.
+        /// </summary>
+        private void GetVendorAndProductIDsFromTextBoxes(ref Int32 myVendorID, ref Int32 myProductID)
+        {
+            try
+            {
+                myVendorID = Int32.Parse(txtVendorID.Text, System.Globalization.NumberStyles.AllowHexSpecifier);
+                myProductID = Int32.Parse(txtProductID.Text, System.Globalization.NumberStyles.AllowHexSpecifier);
+            }
+            catch (Exception ex)
+            {
+                DisplayException(this.Name, ex);
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Lists how many Input reports the host buffers for the device.
+        /// </summary>
+        private void GetInputReportBufferSize()
+        {
+            Int32 numberOfInputBuffers = 0;
+
+            try
+            {
+                if (MyHid.GetNumberOfInputBuffers(hidHandle, ref numberOfInputBuffers))
+                {
+                    lstResults.Items.Add("Number of Input buffers = " + numberOfInputBuffers.ToString());
+                    ScrollToBottomOfListBox();
+                }
+            }
+            catch (Exception ex)
+            {
+                DisplayException(this.Name, ex);
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Closes the report stream and the handle to the device, if they are open.
+        /// </summary>
+        private void CloseCommunications()
+        {
+            if (fileStreamDeviceData != null)
+            {
+                fileStreamDeviceData.Close();
+                fileStreamDeviceData = null;
+            }
+
+            if ((hidHandle != null) && (!(hidHandle.IsInvalid)))
+            {
+                hidHandle.Close();
+            }
+
+            transferInProgress = false;
+        }
+
+        /// <summary>
+        /// Called when the vendor or product ID changes: the device found before no longer counts,
+        /// so the next command searches again.
+        /// </summary>
+        private void DeviceHasChanged()
+        {
+            try
+            {
+                if (myDeviceDetected)
+                {
+                    // Stop receiving notifications for the device found before.
+                    MyDeviceManagement.StopReceivingDeviceNotifications(deviceNotificationHandle);
+                }
+
+                myDeviceDetected = false;
+            }
+            catch (Exception ex)
+            {
+                DisplayException(this.Name, ex);
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Shows an exception in a message box, with the name of the module it came from.
+        /// </summary>
+        internal static void DisplayException(String moduleName, Exception e)
+        {
+            String message = "Exception: " + e.Message + "\r\n" + "Module: " + moduleName;
+            String caption = "Unexpected Exception";
+
+            MessageBox.Show(message, caption, MessageBoxButtons.OK);
+            Debug.Write(message);
+        }
+
+        private void ScrollToBottomOfListBox()
+        {
+            AccessForm("ScrollToBottomOfListBox", "");
+        }
+
         private void txtProductID_TextChanged(object sender, EventArgs e)
         {
             try

@@ -915,6 +915,28 @@ namespace GenericHid
         }
 
         /// <summary>
+        /// Sends one SEARCHADDRH, SEARCHADDRM or SEARCHADDRL frame (cmd 0xB1, 0xB3 or 0xB5) and
+        /// waits the usual 25 ms.
+        /// </summary>
+        private void sendSearchAddr(byte cmd, byte value)
+        {
+            WriteToDali(cmd, value);
+            Thread.Sleep(25);
+        }
+
+        /// <summary>
+        /// Sends COMPARE. True when a device answered, that is when its random address is at or
+        /// below the search address.
+        /// </summary>
+        private bool compare()
+        {
+            byte val_2, val_3;
+
+            WriteToDali_ReturnResponse(0xa9, 0x00, out val_2, out val_3);
+            return (0x02 == val_3);
+        }
+
+        /// <summary>
         /// Sets the colour and selection flag of the indicator for short address caseChoice (0..63)
         /// and repaints it at once. Values above 63 match no case and change nothing.
         /// </summary>

@@ -756,6 +756,18 @@ namespace GenericHid
         }
 
         /// <summary>
+        /// Gives the led of the lamp selected before (lastNum) the colour ledBkColor back. With no
+        /// lamp selected (lastNum 100) nothing changes.
+        /// </summary>
+        private void noLongerSelect(Color ledBkColor)
+        {
+            if (lastNum < 64)
+            {
+                oneLedStatus(lastNum, ledBkColor, led_flag[lastNum]);
+            }
+        }
+
+        /// <summary>
         /// When led0 is clicked, call the function ledStatus()
         /// </summary>
         /// <param name="sender"></param>

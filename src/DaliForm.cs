@@ -65,9 +65,112 @@ namespace GenericHid
         //场景
         private System.Windows.Forms.Timer timerDemo;
         internal DaliForm FrmMy;
+
+        //USB通信
+        private Hid MyHid;
+        private DeviceManagement MyDeviceManagement;
+        private Boolean transferInProgress = false;
+
+        //新版界面状态
+        private bool[] led_flag = new bool[64];
+        private bool[] groupNumflag = new bool[16];
+        private bool[] senceNumflag = new bool[16];
+        /// <summary>
+        /// Short address of the selected lamp; 100 means no lamp is selected.
+        /// </summary>
+        private byte lastNum = 100;
+        /// <summary>
+        /// Target of the lamps tab: 0 none, 1 broadcast, 2 group, 3 the lamp in lastNum.
+        /// </summary>
+        private int checkBoxChoice = 0;
+        /// <summary>
+        /// Target of the scenes tab: 0 none, 1 unit, 2 broadcast, 3 group.
+        /// </summary>
+        private int senceChoice = 0;
+        /// <summary>
+        /// Target of the parameters tab: 0 none, 1 ballast, 2 broadcast, 3 group.
+        /// </summary>
+        private int parametersChoice = 0;
+        private bool noAnswerFg = false;
+        private int timeInterval = 0;
+        private byte goToSceneNum = 0;
+
+        //颜色演示
+        private int hue360 = 0;
+        private Color c;
+
+        /// <summary>
+        /// The commands of IEC 62386-102 offered on the Cmd tab, numbered as the standard numbers
+        /// them: standard commands by their code, special commands from 256 up. For an addressed
+        /// command daliCommandAddr is the selector bit, for a special command the first byte.
+        /// </summary>
+        private daliCmd_t[] daliCmd = {
+            new daliCmd_t(-1, "DIRECT ARC POWER CONTROL", 0x00, 0x00, true, false),
+            new daliCmd_t(0, "OFF", 0x01, 0x00, false, false),
+            new daliCmd_t(1, "UP", 0x01, 0x01, false, false),
+            new daliCmd_t(2, "DOWN", 0x01, 0x02, false, false),
+            new daliCmd_t(3, "STEP UP", 0x01, 0x03, false, false),
+            new daliCmd_t(4, "STEP DOWN", 0x01, 0x04, false, false),
+            new daliCmd_t(5, "RECALL MAX LEVEL", 0x01, 0x05, false, false),
+            new daliCmd_t(6, "RECALL MIN LEVEL", 0x01, 0x06, false, false),
+            new daliCmd_t(7, "STEP DOWN AND OFF", 0x01, 0x07, false, false),
+            new daliCmd_t(8, "ON AND STEP UP", 0x01, 0x08, false, false),
+            new daliCmd_t(16, "GO TO SCENE (0-15)", 0x01, 0x10, true, false),
+            new daliCmd_t(32, "RESET", 0x01, 0x20, false, false),
+            new daliCmd_t(33, "STORE ACTUAL LEVEL IN THE DTR", 0x01, 0x21, false, false),
+            new daliCmd_t(42, "STORE THE DTR AS MAX LEVEL", 0x01, 0x2A, false, false),
+            new daliCmd_t(43, "STORE THE DTR AS MIN LEVEL", 0x01, 0x2B, false, false),
+            new daliCmd_t(44, "STORE THE DTR AS SYSTEM FAILURE LEVEL", 0x01, 0x2C, false, false),
+            new daliCmd_t(45, "STORE THE DTR AS POWER ON LEVEL", 0x01, 0x2D, false, false),
+            new daliCmd_t(46, "STORE THE DTR AS FADE TIME", 0x01, 0x2E, false, false),
+            new daliCmd_t(47, "STORE THE DTR AS FADE RATE", 0x01, 0x2F, false, false),
+            new daliCmd_t(64, "STORE THE DTR AS SCENE (0-15)", 0x01, 0x40, true, false),
+            new daliCmd_t(80, "REMOVE FROM SCENE (0-15)", 0x01, 0x50, true, false),
+            new daliCmd_t(96, "ADD TO GROUP (0-15)", 0x01, 0x60, true, false),
+            new daliCmd_t(112, "REMOVE FROM GROUP (0-15)", 0x01, 0x70, true, false),
+            new daliCmd_t(128, "STORE DTR AS SHORT ADDRESS", 0x01, 0x80, false, false),
+            new daliCmd_t(144, "QUERY STATUS", 0x01, 0x90, false, true),
+            new daliCmd_t(145, "QUERY BALLAST", 0x01, 0x91, false, true),
+            new daliCmd_t(146, "QUERY LAMP FAILURE", 0x01, 0x92, false, true),
+            new daliCmd_t(147, "QUERY LAMP POWER ON", 0x01, 0x93, false, true),
+            new daliCmd_t(148, "QUERY LIMIT ERROR", 0x01, 0x94, false, true),
+            new daliCmd_t(149, "QUERY RESET STATE", 0x01, 0x95, false, true),
+            new daliCmd_t(150, "QUERY MISSING SHORT ADDRESS", 0x01, 0x96, false, true),
+            new daliCmd_t(151, "QUERY VERSION NUMBER", 0x01, 0x97, false, true),
+            new daliCmd_t(152, "QUERY CONTENT DTR", 0x01, 0x98, false, true),
+            new daliCmd_t(153, "QUERY DEVICE TYPE", 0x01, 0x99, false, true),
+            new daliCmd_t(154, "QUERY PHYSICAL MINIMUM LEVEL", 0x01, 0x9A, false, true),
+            new daliCmd_t(155, "QUERY POWER FAILURE", 0x01, 0x9B, false, true),
+            new daliCmd_t(160, "QUERY ACTUAL LEVEL", 0x01, 0xA0, false, true),
+            new daliCmd_t(161, "QUERY MAX LEVEL", 0x01, 0xA1, false, true),
+            new daliCmd_t(162, "QUERY MIN LEVEL", 0x01, 0xA2, false, true),
+            new daliCmd_t(163, "QUERY POWER ON LEVEL", 0x01, 0xA3, false, true),
+            new daliCmd_t(164, "QUERY SYSTEM FAILURE LEVEL", 0x01, 0xA4, false, true),
+            new daliCmd_t(165, "QUERY FADE TIME/FADE RATE", 0x01, 0xA5, false, true),
+            new daliCmd_t(176, "QUERY SCENE LEVEL (0-15)", 0x01, 0xB0, true, true),
+            new daliCmd_t(192, "QUERY GROUPS 0-7", 0x01, 0xC0, false, true),
+            new daliCmd_t(193, "QUERY GROUPS 8-15", 0x01, 0xC1, false, true),
+            new daliCmd_t(194, "QUERY RANDOM ADDRESS (H)", 0x01, 0xC2, false, true),
+            new daliCmd_t(195, "QUERY RANDOM ADDRESS (M)", 0x01, 0xC3, false, true),
+            new daliCmd_t(196, "QUERY RANDOM ADDRESS (L)", 0x01, 0xC4, false, true),
+            new daliCmd_t(0x100, "TERMINATE", 0xA1, 0x00, false, false),
+            new daliCmd_t(0x101, "DATA TRANSFER REGISTER (DTR)", 0xA3, 0x00, true, false),
+            new daliCmd_t(0x102, "INITIALISE", 0xA5, 0x00, true, false),
+            new daliCmd_t(0x103, "RANDOMISE", 0xA7, 0x00, false, false),
+            new daliCmd_t(0x104, "COMPARE", 0xA9, 0x00, false, true),
+            new daliCmd_t(0x105, "WITHDRAW", 0xAB, 0x00, false, false),
+            new daliCmd_t(0x108, "SEARCHADDRH", 0xB1, 0x00, true, false),
+            new daliCmd_t(0x109, "SEARCHADDRM", 0xB3, 0x00, true, false),
+            new daliCmd_t(0x10A, "SEARCHADDRL", 0xB5, 0x00, true, false),
+            new daliCmd_t(0x10B, "PROGRAM SHORT ADDRESS", 0xB7, 0x00, true, false),
+            new daliCmd_t(0x10C, "VERIFY SHORT ADDRESS", 0xB9, 0x00, true, true),
+            new daliCmd_t(0x10D, "QUERY SHORT ADDRESS", 0xBB, 0x00, false, true),
+        };
         #endregion
 
         #region 菜单标签
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripMenuItem MenuItemHelp;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         #endregion
@@ -510,6 +613,51 @@ namespace GenericHid
         #endregion
 
         #region 项目
+        public DaliForm()
+        {
+            InitializeComponent();
+
+            FrmMy = this;
+            MyHid = new Hid();
+            MyDeviceManagement = new DeviceManagement();
+            DialogAbout = CreateDialogAbout();
+
+            initDaliCmds();
+        }
+
+        /// <summary>
+        /// Builds the About window: the program's name and version, with its strings from
+        /// FormAboutBox.resx.
+        /// </summary>
+        private Form CreateDialogAbout()
+        {
+            Form dialog = new Form();
+            Label labelAbout = new Label();
+            Button buttonOK = new Button();
+
+            labelAbout.Location = new Point(12, 12);
+            labelAbout.Size = new Size(296, 60);
+            labelAbout.Text = FormAboutBox.ResourceManager.GetString("ProductText") + "\r\n"
+                + String.Format(FormAboutBox.ResourceManager.GetString("VersionText"), Application.ProductVersion);
+
+            buttonOK.DialogResult = DialogResult.OK;
+            buttonOK.Location = new Point(233, 80);
+            buttonOK.Size = new Size(75, 23);
+            buttonOK.Text = "OK";
+
+            dialog.AcceptButton = buttonOK;
+            dialog.ClientSize = new Size(320, 115);
+            dialog.Controls.Add(labelAbout);
+            dialog.Controls.Add(buttonOK);
+            dialog.FormBorderStyle = FormBorderStyle.FixedDialog;
+            dialog.MaximizeBox = false;
+            dialog.MinimizeBox = false;
+            dialog.ShowInTaskbar = false;
+            dialog.StartPosition = FormStartPosition.CenterParent;
+            dialog.Text = FormAboutBox.ResourceManager.GetString("Title");
+            return dialog;
+        }
+
         /// <summary>
         /// Dispose of the resources (other than memory) used by the form.
         /// </summary>
