@@ -1377,9 +1377,11 @@ namespace GenericHid
         #endregion
         private void Change_Click(object sender, EventArgs e)
         {
-           // Two writes are sent in this order, 25 ms apart. The second addresses lastNum in
-           // command form, so lastNum 4 gives 0x09. The address list shown is not refreshed here.
-           WriteToDali(0xA3, 0xff);
+           // Two writes are sent in this order, 25 ms apart. The first puts the address chosen in
+           // modifyAddr into DTR in the 0AAAAAA1 form, so 9 gives 0x13. The second stores DTR as
+           // the short address of lastNum, addressed in command form, so lastNum 4 gives 0x09.
+           // The address list shown is not refreshed here.
+           WriteToDali(0xA3, (Byte)(((Byte)modifyAddr.Value << 1) | 0x01));
            Thread.Sleep(25);
            WriteToDali((Byte)((lastNum << 1) | 0x01), 0x80);
            Thread.Sleep(25);

@@ -64,7 +64,7 @@ namespace GenericHid
                 // Address byte is short address << 1 | 1, e.g. 10 gives 21 (0x15). The low bit set
                 // marks the second byte as a command rather than a level. The rest of the reads
                 // run only if this first query returns data.
-                WriteToDali_ReturnResponse((byte)((byte)numericUpDown1.Value << 1 | 1), // Address
+                WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
                                  145, out a, out b);
                 // b is the reply status: 2 carries data in a, 1 is no answer, 3 is an error.
                 // Anything else is treated as a removed master.
