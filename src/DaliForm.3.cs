@@ -720,10 +720,13 @@ namespace GenericHid
                             sendSearchAddr(0xb5, 0xff);
                             check = compare();
                             // An answer at H:00:00 but none at or below H−1:FF:FF means the random
-                            // address is exactly H:00:00, so the bisection is cut short.
+                            // address is exactly H:00:00, so the bisection is cut short with M and L
+                            // back at 0.
                             if (false == check)
                             {
                                 sendSearchAddr(0xb1, tempSearch);
+                                sendSearchAddr(0xb3, 0);
+                                sendSearchAddr(0xb5, 0);
                                 goto G1;
                             }
                             else
@@ -761,6 +764,8 @@ namespace GenericHid
                         if (false == check)
                         {
                             sendSearchAddr(0xb1, tempSearch);
+                            sendSearchAddr(0xb3, 0);
+                            sendSearchAddr(0xb5, 0);
                             goto G1;
                         }
                         else
@@ -792,10 +797,11 @@ namespace GenericHid
                             sendSearchAddr(0xb5, 0xff);
                             check = compare();
                             // An answer at H:M:00 but none at or below H:M−1:FF means the random
-                            // address is exactly H:M:00.
+                            // address is exactly H:M:00, so L goes back to 0.
                             if (false == check)
                             {
                                 sendSearchAddr(0xb3, tempSearch);
+                                sendSearchAddr(0xb5, 0);
                                 goto G1;
                             }
                             else
@@ -822,6 +828,7 @@ namespace GenericHid
                         if (false == check)
                         {
                             sendSearchAddr(0xb3, tempSearch);
+                            sendSearchAddr(0xb5, 0);
                             goto G1;
                         }
                         else

@@ -1,5 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -233,6 +236,43 @@ namespace GenericHid.Tests
                     "Only Ballast choice is valid,Broadcast or Group will recover the response message!",
                 }, driver.Messages);
                 Assert.DoesNotContain(Written, driver.Results());
+            }
+        }
+
+        /// <summary>
+        /// Hands out fixed random addresses in turn.
+        /// </summary>
+        private sealed class FixedRandom : Random
+        {
+            private readonly Queue<int> values;
+
+            internal FixedRandom(params int[] values)
+            {
+                this.values = new Queue<int>(values);
+            }
+
+            public override int Next(int maxValue)
+            {
+                int value = values.Dequeue();
+                values.Enqueue(value);
+                return value;
+            }
+        }
+
+        [Fact]
+        public void SearchFindsRandomAddressesEndingInZeroBytes()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                driver.Raise("buttonFindDevice_Click");
+                Type master = typeof(DaliForm).Assembly.GetType("GenericHid.DaliMaster");
+                object instance = master.GetProperty("Instance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                master.GetField("random", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(instance, new FixedRandom(0x6F6800, 0x120000, 0xABCDEF));
+
+                driver.Raise("button3_Click");
+
+                Assert.Equal(new[] { Color.Green, Color.Green, Color.Green, Color.Gray },
+                    Enumerable.Range(0, 4).Select(n => driver.Get<Button>("led" + n).BackColor));
             }
         }
 
