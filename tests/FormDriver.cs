@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -72,6 +73,14 @@ namespace GenericHid.Tests
         internal List<string> Results()
         {
             return Get<ListBox>("lstResults").Items.Cast<string>().ToList();
+        }
+
+        /// <summary>
+        /// The colours of the lamps tab's first leds, for short addresses 0 up.
+        /// </summary>
+        internal Color[] Leds(int count)
+        {
+            return Enumerable.Range(0, count).Select(n => Get<Button>("led" + n).BackColor).ToArray();
         }
 
         /// <summary>

@@ -98,8 +98,7 @@ namespace GenericHid.Tests
             {
                 driver.Raise("button3_Click");
 
-                Assert.Equal(new[] { Color.Green, Color.Green, Color.Green, Color.Gray },
-                    Enumerable.Range(0, 4).Select(n => driver.Get<Button>("led" + n).BackColor));
+                Assert.Equal(new[] { Color.Green, Color.Green, Color.Green, Color.Gray }, driver.Leds(4));
                 Assert.True(driver.Get<Button>("button3").Enabled);
                 Assert.True(driver.Get<Button>("button16").Enabled);
             }
@@ -112,8 +111,7 @@ namespace GenericHid.Tests
             {
                 driver.Raise("button16_Click");
 
-                Assert.Equal(new[] { Color.Yellow, Color.Yellow, Color.Yellow, Color.Gray },
-                    Enumerable.Range(0, 4).Select(n => driver.Get<Button>("led" + n).BackColor));
+                Assert.Equal(new[] { Color.Yellow, Color.Yellow, Color.Yellow, Color.Gray }, driver.Leds(4));
             }
         }
 

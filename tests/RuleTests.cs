@@ -271,8 +271,7 @@ namespace GenericHid.Tests
 
                 driver.Raise("button3_Click");
 
-                Assert.Equal(new[] { Color.Green, Color.Green, Color.Green, Color.Gray },
-                    Enumerable.Range(0, 4).Select(n => driver.Get<Button>("led" + n).BackColor));
+                Assert.Equal(new[] { Color.Green, Color.Green, Color.Green, Color.Gray }, driver.Leds(4));
             }
         }
 
