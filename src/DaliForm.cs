@@ -636,17 +636,17 @@ namespace GenericHid
             Button buttonOK = new Button();
 
             labelAbout.Location = new Point(12, 12);
-            labelAbout.Size = new Size(296, 60);
+            labelAbout.Size = new Size(376, 48);
             labelAbout.Text = FormAboutBox.ResourceManager.GetString("ProductText") + "\r\n"
                 + String.Format(FormAboutBox.ResourceManager.GetString("VersionText"), Application.ProductVersion);
 
             buttonOK.DialogResult = DialogResult.OK;
-            buttonOK.Location = new Point(233, 80);
+            buttonOK.Location = new Point(313, 72);
             buttonOK.Size = new Size(75, 23);
             buttonOK.Text = "OK";
 
             dialog.AcceptButton = buttonOK;
-            dialog.ClientSize = new Size(320, 115);
+            dialog.ClientSize = new Size(400, 107);
             dialog.Controls.Add(labelAbout);
             dialog.Controls.Add(buttonOK);
             dialog.FormBorderStyle = FormBorderStyle.FixedDialog;
