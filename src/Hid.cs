@@ -56,15 +56,15 @@ namespace GenericHid
         {
             IntPtr preparsedData = IntPtr.Zero;
 
-            try
-            {
-                // ***
-                // API function: HidD_GetPreparsedData
-                // Purpose: retrieves a pointer to a buffer containing information about the device's capabilities.
-                // HidP_GetCaps and other API functions require a pointer to the buffer.
-                // ***
+            // ***
+            // API function: HidD_GetPreparsedData
+            // Purpose: retrieves a pointer to a buffer containing information about the device's capabilities.
+            // HidP_GetCaps and other API functions require a pointer to the buffer.
+            // ***
 
-                if (HidD_GetPreparsedData(hidHandle, ref preparsedData))
+            if (HidD_GetPreparsedData(hidHandle, ref preparsedData))
+            {
+                try
                 {
                     // ***
                     // API function: HidP_GetCaps
@@ -73,19 +73,13 @@ namespace GenericHid
                     // ***
 
                     HidP_GetCaps(preparsedData, ref Capabilities);
-
+                }
+                finally
+                {
                     // API function: HidD_FreePreparsedData
                     // Purpose: frees the buffer reserved by HidD_GetPreparsedData.
                     HidD_FreePreparsedData(preparsedData);
                 }
-            }
-            catch (Exception)
-            {
-                if (preparsedData != IntPtr.Zero)
-                {
-                    HidD_FreePreparsedData(preparsedData);
-                }
-                throw;
             }
             return Capabilities;
         }
