@@ -110,9 +110,10 @@ namespace GenericHid
 
             timeInterval++;
 
-            // The count resets when it reaches sceneChangeTime. With a value of 5, scenes go out
-            // on ticks 1, 6, 11 and so on, one every 5 seconds.
-            if (timeInterval == sceneChangeTime.Value)
+            // The count resets when it reaches sceneChangeTime, or has passed it because the
+            // value was lowered. With a value of 5, scenes go out on ticks 1, 6, 11 and so on,
+            // one every 5 seconds.
+            if (timeInterval >= sceneChangeTime.Value)
             {
                 timeInterval = 0;
             }
@@ -917,6 +918,8 @@ namespace GenericHid
             }
             catch (Exception _err)
             {
+                button3.Enabled = true;
+                button16.Enabled = true;
                 DisplayException(Name, _err);
             }
         }

@@ -198,6 +198,13 @@ namespace GenericHid.Tests
                 Assert.True(driver.Get<Timer>("timerScenesSwitch").Enabled);
                 driver.Raise("timerScenesSwitch_Tick");
                 Assert.Equal(6, driver.Get<ComboBox>("goToSence").SelectedIndex);
+                driver.Raise("timerScenesSwitch_Tick");
+                driver.Raise("timerScenesSwitch_Tick");
+                // The change time is lowered below the count while the cycle runs.
+                driver.Get<NumericUpDown>("sceneChangeTime").Value = 2;
+                driver.Raise("timerScenesSwitch_Tick");
+                driver.Raise("timerScenesSwitch_Tick");
+                Assert.Equal(7, driver.Get<ComboBox>("goToSence").SelectedIndex);
                 driver.Get<CheckBox>("checkAuto").Checked = false;
             }
         }
