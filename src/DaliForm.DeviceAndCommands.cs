@@ -846,8 +846,8 @@ namespace GenericHid
                 // Group form sets bit 7, and the 0x9E mask keeps only bits 1 to 4, so group 5
                 // gives 0x8A. A spinner still above 15 is masked before the new Maximum clamps it:
                 // 40 gives 0x50, then 0x90.
-                Address_ARC1 |= (byte)0x80;
-                Address_ARC1 &= (byte)0x9E;
+                Address_ARC1 |= 0x80;
+                Address_ARC1 &= 0x9E;
                 // Lowering Maximum below the current Value clamps the spinner. That raises
                 // ValueChanged, which runs this method again with the clamped value.
                 numericUpDown_Addr_ARC1.Maximum = 15;
@@ -856,31 +856,31 @@ namespace GenericHid
             {
                 // Direct form clears bit 7. Spinner 63 gives 126 (0x7E), the highest value this
                 // can reach.
-                Address_ARC1 &= (byte)0x7F;
+                Address_ARC1 &= 0x7F;
                 numericUpDown_Addr_ARC1.Maximum = 63;
             }
             Address_ARC2 = (byte)(numericUpDown_Addr_ARC2.Value * 2);
             if (checkBox_group_ARC2.Checked)
             {
-                Address_ARC2 |= (byte)0x80;
-                Address_ARC2 &= (byte)0x9E;
+                Address_ARC2 |= 0x80;
+                Address_ARC2 &= 0x9E;
                 numericUpDown_Addr_ARC2.Maximum = 15;
             }
             else
             {
-                Address_ARC2 &= (byte)0x7F;
+                Address_ARC2 &= 0x7F;
                 numericUpDown_Addr_ARC2.Maximum = 63;
             }
             Address_ARC3 = (byte)(numericUpDown_Addr_ARC3.Value * 2);
             if (checkBox_group_ARC3.Checked)
             {
-                Address_ARC3 |= (byte)0x80;
-                Address_ARC3 &= (byte)0x9E;
+                Address_ARC3 |= 0x80;
+                Address_ARC3 &= 0x9E;
                 numericUpDown_Addr_ARC3.Maximum = 15;
             }
             else
             {
-                Address_ARC3 &= (byte)0x7F;
+                Address_ARC3 &= 0x7F;
                 numericUpDown_Addr_ARC3.Maximum = 63;
             }
         }
@@ -1172,7 +1172,7 @@ namespace GenericHid
             }
             else
             {
-                dali_command = (Byte)(daliCmd[i].daliCommandCode);
+                dali_command = daliCmd[i].daliCommandCode;
             }
 
             textBoxDaliCommandsSendDec.Text = dali_address.ToString() + " " + dali_command.ToString();

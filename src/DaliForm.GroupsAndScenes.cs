@@ -512,7 +512,7 @@ namespace GenericHid
                    else if(2==senceChoice)
                    {
                        // Address byte 0xFF reaches every unit on the bus at once.
-                       WriteToDali((byte)0XFF,(byte)(0X40|senceNum));
+                       WriteToDali(0XFF,(byte)(0X40|senceNum));
                        System.Threading.Thread.Sleep(25);
                    }
                    else if(3==senceChoice)
@@ -532,7 +532,7 @@ namespace GenericHid
                    }
                    else if(2==senceChoice)
                    {
-                       WriteToDali((byte)0XFF,(byte)(0X50|senceNum));
+                       WriteToDali(0XFF,(byte)(0X50|senceNum));
                        System.Threading.Thread.Sleep(25);
                    }
                    else if(3==senceChoice)
@@ -659,7 +659,7 @@ namespace GenericHid
                     // overrides that default; swapping the two lines would show 100% for every
                     // stored scene.
                     senceBox.Checked=true;senceNumflag[senceNum]=true;
-                    scrollbar.Enabled=true;scrollbar.Value=(int)getData;scrollbar.Update();
+                    scrollbar.Enabled=true;scrollbar.Value=getData;scrollbar.Update();
                     // Percent of the 0xFE maximum, truncated: 127 shows 50%, 254 shows 100%, 1
                     // shows 0%. The result never exceeds 100, so the byte cast holds it.
                     lightPercent.Text=string.Format("{0:d}%",(byte)((scrollbar.Value*100)/0XFE));lightPercent.Update();

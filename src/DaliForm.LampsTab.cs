@@ -17,7 +17,7 @@ namespace GenericHid
             {
                 // Single lamp: (lastNum << 1) | 1. The low bit set marks the second byte as a
                 // command, not a level. lastNum 5 gives 0x0B.
-                WriteToDali((byte)( (((byte)lastNum) << 1) | 1), (byte)(0x10 | (byte)goToSence.SelectedIndex));
+                WriteToDali((byte)((lastNum << 1) | 1), (byte)(0x10 | (byte)goToSence.SelectedIndex));
                 Thread.Sleep(25);
             }
             else if (checkBoxChoice == 1)
@@ -72,7 +72,7 @@ namespace GenericHid
             {
                 if (checkBoxChoice == 3)
                 {
-                    WriteToDali((byte)((((byte)lastNum) << 1) | 1), (byte)(0x10 | (byte)goToSceneNum));
+                    WriteToDali((byte)((lastNum << 1) | 1), (byte)(0x10 | goToSceneNum));
                     Thread.Sleep(25);
                     goToSceneNum++;
                     // Scenes run 0..15, so the index wraps from 16 back to 0.
@@ -85,7 +85,7 @@ namespace GenericHid
                 }
                 else if (checkBoxChoice == 1)
                 {
-                    WriteToDali(0xff, (byte)(0x10 | (byte)goToSceneNum));
+                    WriteToDali(0xff, (byte)(0x10 | goToSceneNum));
                     Thread.Sleep(25);
                     goToSceneNum++;
                     if (goToSceneNum == 16)
@@ -96,7 +96,7 @@ namespace GenericHid
                 }
                 else if (checkBoxChoice == 2)
                 {
-                    WriteToDali((byte)(0x80 | ((byte)((byte)comboBox1.SelectedIndex << 1) | 1)), (byte)(0x10 | (byte)goToSceneNum));
+                    WriteToDali((byte)(0x80 | ((byte)((byte)comboBox1.SelectedIndex << 1) | 1)), (byte)(0x10 | goToSceneNum));
                     Thread.Sleep(25);
                     goToSceneNum++;
                     if (goToSceneNum == 16)
@@ -893,7 +893,7 @@ namespace GenericHid
                 // Short address byte in the 0AAAAAA1 form. For example, addrCount 0 gives 0x01 and
                 // addrCount 5 gives 0x0B.
                 G1:
-                    val_1 = (byte)((byte)(((byte)addrCount << 1)) | 0x01);
+                    val_1 = (byte)((byte)(addrCount << 1) | 0x01);
                     // PROGRAM SHORT ADDRESS goes to the device that matches the current search
                     // address.
                     WriteToDali(0xb7, val_1);

@@ -689,7 +689,7 @@ namespace GenericHid
                     Query.Enabled = true;
 
                     // The address byte here comes from ledNum >> 1 | 1, e.g. ledNum 12 gives 7.
-                    WriteToDali_ReturnResponse((byte)((byte)ledNum >> 1 | 1), // Address
+                    WriteToDali_ReturnResponse((byte)(ledNum >> 1 | 1), // Address
 151, out a, out b);
                     if (2 == b)
                     {
@@ -702,8 +702,8 @@ namespace GenericHid
                     {
                         Q_version.Text = "not connected";
                     }
-                    WriteToDali_ReturnResponse((byte)((byte)ledNum >> 1 | 1), // Address
-                (byte)153, out a, out b);
+                    WriteToDali_ReturnResponse((byte)(ledNum >> 1 | 1), // Address
+                153, out a, out b);
                     if (2 == b)
                     {
                         Q_devType.Text = string.Format("{0:x2}",a);

@@ -402,7 +402,7 @@ namespace GenericHid
                     case 0x20: Reset(); return -1;
                     case 0x21: Dtr = ActualLevel; return -1;
                     case 0x2A: MaxLevel = (byte)Math.Max(MinLevel, Math.Min(254, (int)Dtr)); SetLevelIfOn(); return -1;
-                    case 0x2B: MinLevel = (byte)Math.Max(PhysicalMinLevel, Math.Min(MaxLevel, Dtr)); SetLevelIfOn(); return -1;
+                    case 0x2B: MinLevel = Math.Max(PhysicalMinLevel, Math.Min(MaxLevel, Dtr)); SetLevelIfOn(); return -1;
                     case 0x2C: SystemFailureLevel = Dtr; return -1;
                     case 0x2D: PowerOnLevel = Dtr; return -1;
                     case 0x2E: FadeTime = (byte)Math.Min(15, (int)Dtr); return -1;
