@@ -21,7 +21,6 @@ namespace GenericHid
         {
             Boolean deviceFound = false;				    //  Used in error checking.
             String[] devicePathName = new String[128];      //  Used to retrieve the device's pathname.
-            String functionName = "";                       //  Used in error messages.
             Guid hidGuid = Guid.Empty;                      //  Holds a system-defined GUID for the HID Class.
             Int32 memberIndex = 0;                          //  Device's index in the list of devices attached to the system.
             Int32 myProductID = 0;						    //  Product ID returned by the device.
@@ -45,8 +44,6 @@ namespace GenericHid
                 GetVendorAndProductIDsFromTextBoxes(ref myVendorID, ref myProductID);
 
                 Hid.HidD_GetHidGuid(ref hidGuid);
-
-                functionName = "GetHidGuid";
 
                 // ***
                 // API function: SetupDiGetClassDevs
@@ -90,8 +87,6 @@ namespace GenericHid
                         // HidD_GetAttributes, and it also succeeds on devices the system holds
                         // exclusively.
                         hidHandle = FileIO.CreateFile(devicePathName[memberIndex], 0, FileIO.FILE_SHARE_READWRITE, IntPtr.Zero, FileIO.OPEN_EXISTING, 0, 0);
-
-                        functionName = "CreateFile";
 
                         if (!hidHandle.IsInvalid)
                         {
@@ -193,18 +188,9 @@ namespace GenericHid
 
                             if (MyHid.Capabilities.InputReportByteLength > 0)
                             {
-                                Byte[] inputReportBuffer = null;
-                                inputReportBuffer = new Byte[MyHid.Capabilities.InputReportByteLength];
-
                                 // This is a synchronous FileStream over the HID handle, buffered
                                 // by one Input report, so Read blocks until a report arrives.
-                                fileStreamDeviceData = new System.IO.FileStream(hidHandle, System.IO.FileAccess.ReadWrite, inputReportBuffer.Length, false);
-                            }
-
-                            if (MyHid.Capabilities.OutputReportByteLength > 0)
-                            {
-                                Byte[] outputReportBuffer = null;
-                                outputReportBuffer = new Byte[MyHid.Capabilities.OutputReportByteLength];
+                                fileStreamDeviceData = new System.IO.FileStream(hidHandle, System.IO.FileAccess.ReadWrite, MyHid.Capabilities.InputReportByteLength, false);
                             }
 
                             // Input reports already queued are dropped, so the first Read returns

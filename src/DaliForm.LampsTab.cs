@@ -143,7 +143,7 @@ namespace GenericHid
         private void button12_Click(object sender, EventArgs e)
         {
 
-            byte value, value1;
+            byte value;
             try
             {
                 if (checkBoxChoice == 1)
@@ -179,7 +179,7 @@ namespace GenericHid
         private void button11_Click(object sender, EventArgs e)
         {
 
-            byte value, value1;
+            byte value;
             try
             {
                 if (checkBoxChoice == 1)
@@ -211,7 +211,7 @@ namespace GenericHid
         private void button10_Click(object sender, EventArgs e)
         {
 
-            byte value, value1;
+            byte value;
             try
             {
                 if (checkBoxChoice == 1)
@@ -244,7 +244,7 @@ namespace GenericHid
         private void button9_Click(object sender, EventArgs e)
         {
 
-            byte value, value1;
+            byte value;
             try
             {
                 if (checkBoxChoice == 1)
@@ -277,7 +277,7 @@ namespace GenericHid
         private void button8_Click(object sender, EventArgs e)
         {
 
-            byte value, value1;
+            byte value;
             try
             {
                 if (checkBoxChoice == 1)
