@@ -1928,7 +1928,7 @@ namespace GenericHid
             this.led20.TabIndex = 21;
             this.led20.Text = "20";
             this.led20.UseVisualStyleBackColor = true;
-            this.led20.Click += new System.EventHandler(this.button20_Click);
+            this.led20.Click += new System.EventHandler(this.led20_Click);
             // 
             // led21
             // 
@@ -2993,7 +2993,7 @@ namespace GenericHid
             this.checkAuto.TabIndex = 77;
             this.checkAuto.Text = "Auto";
             this.checkAuto.UseVisualStyleBackColor = true;
-            this.checkAuto.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged_1);
+            this.checkAuto.CheckedChanged += new System.EventHandler(this.checkAuto_CheckedChanged);
             // 
             // label77
             // 

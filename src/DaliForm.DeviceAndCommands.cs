@@ -1275,11 +1275,11 @@ namespace GenericHid
             double sat = (100 - vScrollBarDemoSat.Value) / 100.0;
             double val = (100 - vScrollBarDemoVal.Value) / 100.0;
 
-            c = ColorFromHSV(hue360, sat, val);
+            demoColor = ColorFromHSV(hue360, sat, val);
             
-            Value_ARC1 = c.R < 255 ? c.R : (byte)254;
-            Value_ARC2 = c.G < 255 ? c.G : (byte)254;
-            Value_ARC3 = c.B < 255 ? c.B : (byte)254;
+            Value_ARC1 = demoColor.R < 255 ? demoColor.R : (byte)254;
+            Value_ARC2 = demoColor.G < 255 ? demoColor.G : (byte)254;
+            Value_ARC3 = demoColor.B < 255 ? demoColor.B : (byte)254;
 
             // After this each channel lies in 1 to 254, never 0 or 255.
             Value_ARC1 = Value_ARC1 > 0 ? Value_ARC1 : (byte)1;

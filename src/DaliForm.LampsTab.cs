@@ -37,7 +37,7 @@ namespace GenericHid
         /// <summary>
         /// Starts or stops cycling through the scenes on a one second tick.
         /// </summary>
-        private void checkBox3_CheckedChanged_1(object sender, EventArgs e)
+        private void checkAuto_CheckedChanged(object sender, EventArgs e)
         {
             if (checkAuto.Checked)
             {
@@ -404,7 +404,7 @@ namespace GenericHid
 
         private void button3_Click(object sender, EventArgs e)
         {
-            byte val, val_1, val_2, val_3;
+            byte val, val_1, response, responseStatus;
             ulong mask = 0xffffff;
             bool check = false;
             byte addrCount = 0;
@@ -669,10 +669,9 @@ namespace GenericHid
                         Thread.Sleep(25);
                     }
                     // A compare against the highest search address is answered by any device still
-                    // taking part in the search. A third response byte of 0x02 counts as an
-                    // answer.
-                    WriteToDali_ReturnResponse(0xa9, 0, out val_2, out val_3);
-                    if (0x02 == val_3)
+                    // taking part in the search. A response status of 0x02 counts as an answer.
+                    WriteToDali_ReturnResponse(0xa9, 0, out response, out responseStatus);
+                    if (0x02 == responseStatus)
                     {
                         check = true;
                     }
@@ -905,9 +904,9 @@ namespace GenericHid
                     Thread.Sleep(25);
                     // VERIFY SHORT ADDRESS and then QUERY SHORT ADDRESS. Each is followed by the
                     // usual 25 ms gap.
-                    WriteToDali_ReturnResponse(0xb9, 0x01, out val_2, out val_3);
+                    WriteToDali_ReturnResponse(0xb9, 0x01, out response, out responseStatus);
                     Thread.Sleep(25);
-                    WriteToDali_ReturnResponse(0xbb, 0x00, out val_2, out val_3);
+                    WriteToDali_ReturnResponse(0xbb, 0x00, out response, out responseStatus);
                     Thread.Sleep(25);
 
                     // Short addresses are handed out from 0 in order of discovery, so the
@@ -940,10 +939,10 @@ namespace GenericHid
         /// </summary>
         private bool compare()
         {
-            byte val_2, val_3;
+            byte response, responseStatus;
 
-            WriteToDali_ReturnResponse(0xa9, 0x00, out val_2, out val_3);
-            return (0x02 == val_3);
+            WriteToDali_ReturnResponse(0xa9, 0x00, out response, out responseStatus);
+            return (0x02 == responseStatus);
         }
 
         /// <summary>

@@ -248,25 +248,25 @@ namespace GenericHid
             // 100 lies outside 0 to 63, so after a new search no fixture counts as selected. The
             // next click on any found led therefore passes the lastNum check in ledStatus.
             lastNum = 100;
-            byte ledRet, dataCount;
+            byte ledRet, responseStatus;
             // ledNum takes only the odd values 1, 3, ... 127, which are 64 address bytes for short
             // addresses 0 to 63. The "63" note means 0x7F is the byte for short address 63, not
             // the loop count. After 127 the step gives 129, which still fits in a byte, so the
             // loop ends without wrapping back to 1.
             while (ledNum <= 0x7F)//63
             {
-                // ledRet is not used during the search; only the data count decides whether a
+                // ledRet is not used during the search; only the response status decides whether a
                 // fixture is there.
-                WriteToDali_ReturnResponse(ledNum, 0x91, out ledRet, out dataCount);  // Read from Dali.
+                WriteToDali_ReturnResponse(ledNum, 0x91, out ledRet, out responseStatus);  // Read from Dali.
                 // Search process:
                 // 1. "ledNum" is the address byte sent on the dali bus: (short address << 1) | 1.
                 //    The lowest bit is the "Selector bit", 1 means the second byte is a command
                 //    for the individual control device at that short address.
                 //    The command 0x91 asks the device whether it is there.
-                //    A data count of 2 means the device answered.
+                //    A response status of 2 means the device answered.
                 // 2. ledNum 1 means addr 0 at dali bus, number 3 is addr 1 at dali bus ((ledNum - 1) / 2 is the real addr when lighting the led lights).
                 // 3. Increment until all 64 addresses are asked.
-                if (0x02 == dataCount)
+                if (0x02 == responseStatus)
                 {
                     // The subtraction binds tighter than the shift, so this is (ledNum - 1) >> 1,
                     // the short address. For example, ledNum 0x0B gives 10 >> 1 = 5, which lights
@@ -618,40 +618,40 @@ namespace GenericHid
         /// </summary>
         private void Query_Click(object sender, EventArgs e)
         {
-            byte ledRet, dataCount;
+            byte ledRet, responseStatus;
             // The address byte is (short address << 1) | 1, the same encoding the search uses. For
             // example, lastNum 5 gives 0x0B. The shift yields an int, so the cast back to Byte is
             // needed. For 0 to 63 the result is at most 0x7F.
-            WriteToDali_ReturnResponse((Byte)((Byte)(lastNum << 1) | 0x01), 0x97, out ledRet, out dataCount);  // Read "Version" form a device.
-            // Only a data count of 2 carries an answer in ledRet. A count of 1 is shown as "no
-            // answer". Any other count leaves the label with its earlier text.
-            if (0x02 == dataCount)
+            WriteToDali_ReturnResponse((Byte)((Byte)(lastNum << 1) | 0x01), 0x97, out ledRet, out responseStatus);  // Read "Version" form a device.
+            // Only a response status of 2 carries an answer in ledRet. A status of 1 is shown as "no
+            // answer". Any other status leaves the label with its earlier text.
+            if (0x02 == responseStatus)
             {
                 // Two lowercase hex digits, zero-padded. For example, 0x0A shows as "0a".
                 Q_version.Text = String.Format("{0:x2}", ledRet);   // Display the ledRet in 2 characters.
             }
-            else if (0x01 == dataCount)
+            else if (0x01 == responseStatus)
             {
-                // A data count of 1 is treated as the device not answering. The label says so
+                // A response status of 1 is treated as the device not answering. The label says so
                 // instead of keeping the old value.
                 Q_version.Text = "no answer";
             }
 
             // Same address byte as above; only the command differs.
-            WriteToDali_ReturnResponse((Byte)((Byte)(lastNum << 1) | 0x01), 0x99, out ledRet, out dataCount);  // Read "Device Type" form a device.
-            if (0x02 == dataCount)
+            WriteToDali_ReturnResponse((Byte)((Byte)(lastNum << 1) | 0x01), 0x99, out ledRet, out responseStatus);  // Read "Device Type" form a device.
+            if (0x02 == responseStatus)
             {
                 Q_devType.Text = String.Format("{0:x2}", ledRet);
             }
-            else if (0x01 == dataCount)
+            else if (0x01 == responseStatus)
             {
                 Q_devType.Text = "no answer";
             }
 
             // Same address byte as above. The single answer byte holds eight status bits, split
             // out below.
-            WriteToDali_ReturnResponse((Byte)((Byte)(lastNum << 1) | 0x01), 0x90, out ledRet, out dataCount);  // Read "Status Information" form a device.
-            if (0x02 == dataCount)
+            WriteToDali_ReturnResponse((Byte)((Byte)(lastNum << 1) | 0x01), 0x90, out ledRet, out responseStatus);  // Read "Status Information" form a device.
+            if (0x02 == responseStatus)
             {
                 // Each status bit is shown on its own as "0" or "1", from bit 0 (SOB) up to bit 7
                 // (PF). For example, ledRet 0x05 shows SOB 1, LF 0, LAPO 1 and the rest 0.
@@ -664,7 +664,7 @@ namespace GenericHid
                 Q_MSA.Text = String.Format("{0:x1}", (ledRet >> 6) & 0x01);
                 Q_PF.Text = String.Format("{0:x1}", (ledRet >> 7) & 0x01);
             }
-            else if (0x01 == dataCount)
+            else if (0x01 == responseStatus)
             {
                 // All eight bit labels get the same text, because there is no status byte to
                 // split.
@@ -699,7 +699,7 @@ namespace GenericHid
         /// <param name="led"></param>
         public void ledStatus(Boolean ledFlag, Byte ledNum, System.Windows.Forms.Button led)
         {
-            Byte ledRet, dataCount;
+            Byte ledRet, responseStatus;
             // A led whose flag is false was not found by the last search. Clicking it is ignored,
             // so the buttons below stay as they were.
             if ((true == ledFlag))
@@ -730,24 +730,24 @@ namespace GenericHid
 
                     // Same address encoding as the search: (lastNum << 1) | 1, at most 0x7F for
                     // short addresses 0 to 63.
-                    WriteToDali_ReturnResponse((Byte)((Byte)(lastNum << 1) | 0x01), 0x97, out ledRet, out dataCount);  // Read "Version" form a device.
-                    // As in Query_Click, any count other than 1 or 2 leaves the label with its
+                    WriteToDali_ReturnResponse((Byte)((Byte)(lastNum << 1) | 0x01), 0x97, out ledRet, out responseStatus);  // Read "Version" form a device.
+                    // As in Query_Click, any status other than 1 or 2 leaves the label with its
                     // previous text.
-                    if (0x02 == dataCount)
+                    if (0x02 == responseStatus)
                     {
                         Q_version.Text = String.Format("{0:x2}", ledRet);   // Show the Version number in hex.
                     }
-                    else if (0x01 == dataCount)
+                    else if (0x01 == responseStatus)
                     {
                         Q_version.Text = "no answer";
                     }
 
-                    WriteToDali_ReturnResponse((Byte)((Byte)(lastNum << 1) | 0x01), 0x99, out ledRet, out dataCount);  // Read "Device Type" form a device.
-                    if (0x02 == dataCount)
+                    WriteToDali_ReturnResponse((Byte)((Byte)(lastNum << 1) | 0x01), 0x99, out ledRet, out responseStatus);  // Read "Device Type" form a device.
+                    if (0x02 == responseStatus)
                     {
                         Q_devType.Text = String.Format("{0:x2}", ledRet);   // Show the Device Type number in hex.
                     }
-                    else if (0x01 == dataCount)
+                    else if (0x01 == responseStatus)
                     {
                         Q_devType.Text = "no answer";
                     }
@@ -913,11 +913,7 @@ namespace GenericHid
         {
             ledStatus(led_flag[19], 19, led19);
         }
-        /// <summary>
-        /// Despite its name, this handler serves led20 and passes index 20 like the ledN_Click
-        /// handlers.
-        /// </summary>
-        private void button20_Click(object sender, EventArgs e)
+        private void led20_Click(object sender, EventArgs e)
         {
             ledStatus(led_flag[20], 20, led20);
         }

@@ -29,14 +29,14 @@ namespace GenericHid
             /// A struct constructor must assign every field before it returns, so a new field needs
             /// its own line here as well.
             /// </summary>
-            public daliCmd_t(int p1, string p2, byte p3, byte p4, bool p5, bool p6)
+            public daliCmd_t(int number, string name, byte addr, byte code, bool valueExpected, bool responseExpected)
             {
-                daliCommandNumber = p1;
-                daliCommandName = p2;
-                daliCommandAddr = p3;
-                daliCommandCode = p4;
-                daliValueExpected = p5;
-                daliResponseExpected = p6;
+                daliCommandNumber = number;
+                daliCommandName = name;
+                daliCommandAddr = addr;
+                daliCommandCode = code;
+                daliValueExpected = valueExpected;
+                daliResponseExpected = responseExpected;
             }
         }
 
@@ -46,7 +46,7 @@ namespace GenericHid
             // Any query below that gets no data reply sets this flag, so the user sees one message
             // at the end instead of one per field.
             noAnswerFg = false;
-            byte a, b;
+            byte response, responseStatus;
             // parametersChoice comes from the three checkboxes: 0 none, 1 single ballast, 2
             // broadcast, 3 group. Only 1 can be read back, because the other two reach several
             // ballasts.
@@ -65,18 +65,18 @@ namespace GenericHid
                 // marks the second byte as a command rather than a level. The rest of the reads
                 // run only if this first query returns data.
                 WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                 145, out a, out b);
-                // b is the reply status: 2 carries data in a, 1 is no answer, 3 is an error.
-                // Anything else is treated as a removed master.
-                if (2 == b)//DALI_RESPONSE_DATA
+                                 145, out response, out responseStatus);
+                // responseStatus is the reply status: 2 carries data in response, 1 is no answer,
+                // 3 is an error. Anything else is treated as a removed master.
+                if (2 == responseStatus)//DALI_RESPONSE_DATA
                 {
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                160, out a, out b);
-                    if (2 == b)
+                160, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
                         // Update() repaints now, because this handler holds the UI thread until
                         // every query has finished.
-                        textBox17.Text = string.Format("0X{0:X2}", a);
+                        textBox17.Text = string.Format("0X{0:X2}", response);
                         textBox17.Update();
                     }
                     else
@@ -87,12 +87,13 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                          163, out a, out b);
-                    if (2 == b)
+                                          163, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        // Setting Value throws if a is outside the control's Minimum..Maximum. On
-                        // no reply the numeric controls keep their previous value.
-                        numericUpDown3.Value = a;
+                        // Setting Value throws if response is outside the control's
+                        // Minimum..Maximum. On no reply the numeric controls keep their previous
+                        // value.
+                        numericUpDown3.Value = response;
                         numericUpDown3.Update();
                     }
                     else
@@ -102,19 +103,19 @@ namespace GenericHid
 
 
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                         164, out a, out b);
-                    if (2 == b)
+                                         164, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        numericUpDown4.Value = a;
+                        numericUpDown4.Value = response;
                         numericUpDown4.Update();
                     }
                     else
                         noAnswerFg = true;
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                         162, out a, out b);
-                    if (2 == b)
+                         162, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        numericUpDown5.Value = a;
+                        numericUpDown5.Value = response;
                         numericUpDown5.Update();
                     }
                     else
@@ -123,22 +124,22 @@ namespace GenericHid
 
 
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                          161, out a, out b);
+                                          161, out response, out responseStatus);
 
-                    if (2 == b)
+                    if (2 == responseStatus)
                     {
-                        numericUpDown6.Value = a;
+                        numericUpDown6.Value = response;
                         numericUpDown6.Update();
                     }
                     else
                         noAnswerFg = true;
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                         165, out a, out b);
-                    if (2 == b)
+                                         165, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
                         // One reply packs two 4-bit values. The low nibble goes here, e.g. 0x3A &
                         // 15 = 10.
-                        numericUpDown7.Value = a & 15;
+                        numericUpDown7.Value = response & 15;
                         numericUpDown7.Update();
                     }
                     else
@@ -146,22 +147,22 @@ namespace GenericHid
                     // The same query is sent again and the high nibble is taken from this second
                     // reply, e.g. 0x3A >> 4 = 3.
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                       165, out a, out b);
-                    if (2 == b)
+                                       165, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
 
-                        numericUpDown8.Value = a >> 4;
+                        numericUpDown8.Value = response >> 4;
                         numericUpDown8.Update();
                     }
                     else
                         noAnswerFg = true;
                     ///////////////////////Query Long Address/////////////////////////////////////
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                       152, out a, out b);
+                                       152, out response, out responseStatus);
 
-                    if (2 == b)
+                    if (2 == responseStatus)
                     {
-                        textBox18.Text = string.Format("0X{0:X2}", a);
+                        textBox18.Text = string.Format("0X{0:X2}", response);
                         textBox18.Update();
                     }
                     else
@@ -170,11 +171,11 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                       194, out a, out b);
+                                       194, out response, out responseStatus);
 
-                    if (2 == b)
+                    if (2 == responseStatus)
                     {
-                        textBox19.Text = string.Format("0X{0:X2}", a);
+                        textBox19.Text = string.Format("0X{0:X2}", response);
                         textBox19.Update();
                     }
                     else
@@ -183,11 +184,11 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                       195, out a, out b);
+                                       195, out response, out responseStatus);
 
-                    if (2 == b)
+                    if (2 == responseStatus)
                     {
-                        textBox20.Text = string.Format("0X{0:X2}", a);
+                        textBox20.Text = string.Format("0X{0:X2}", response);
                         textBox20.Update();
                     }
                     else
@@ -196,11 +197,11 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                                   196, out a, out b);
+                                                   196, out response, out responseStatus);
 
-                    if (2 == b)
+                    if (2 == responseStatus)
                     {
-                        textBox21.Text = string.Format("0X{0:X2}", a);
+                        textBox21.Text = string.Format("0X{0:X2}", response);
                         textBox21.Update();
                     }
                     else
@@ -209,10 +210,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                                   192, out a, out b);
-                    if (2 == b)
+                                                   192, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox22.Text = string.Format("0X{0:X2}", a);
+                        textBox22.Text = string.Format("0X{0:X2}", response);
                         textBox22.Update();
                     }
                     else
@@ -221,10 +222,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                                   193, out a, out b);
-                    if (2 == b)
+                                                   193, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox23.Text = string.Format("0X{0:X2}", a);
+                        textBox23.Text = string.Format("0X{0:X2}", response);
                         textBox23.Update();
                     }
                     else
@@ -233,10 +234,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                                   176, out a, out b);
-                    if (2 == b)
+                                                   176, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox24.Text = string.Format("0X{0:X2}", a);
+                        textBox24.Text = string.Format("0X{0:X2}", response);
                         textBox24.Update();
                     }
                     else
@@ -246,10 +247,10 @@ namespace GenericHid
                     }
 
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                            177, out a, out b);
-                    if (2 == b)
+                                            177, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox25.Text = string.Format("0X{0:X2}", a);
+                        textBox25.Text = string.Format("0X{0:X2}", response);
                         textBox25.Update();
                     }
                     else
@@ -258,10 +259,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                    178, out a, out b);
-                    if (2 == b)
+                                    178, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox26.Text = string.Format("0X{0:X2}", a);
+                        textBox26.Text = string.Format("0X{0:X2}", response);
                         textBox26.Update();
                     }
                     else
@@ -270,10 +271,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                            179, out a, out b);
-                    if (2 == b)
+                                            179, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox27.Text = string.Format("0X{0:X2}", a);
+                        textBox27.Text = string.Format("0X{0:X2}", response);
                         textBox27.Update();
 
                     }
@@ -283,10 +284,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                          180, out a, out b);
-                    if (2 == b)
+                                          180, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox28.Text = string.Format("0X{0:X2}", a);
+                        textBox28.Text = string.Format("0X{0:X2}", response);
                         textBox28.Update();
                     }
                     else
@@ -295,10 +296,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                                181, out a, out b);
-                    if (2 == b)
+                                                181, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox29.Text = string.Format("0X{0:X2}", a);
+                        textBox29.Text = string.Format("0X{0:X2}", response);
                         textBox29.Update();
                     }
                     else
@@ -307,10 +308,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                         182, out a, out b);
-                    if (2 == b)
+                                         182, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox30.Text = string.Format("0X{0:X2}", a);
+                        textBox30.Text = string.Format("0X{0:X2}", response);
                         textBox30.Update();
                     }
                     else
@@ -319,10 +320,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                       183, out a, out b);
-                    if (2 == b)
+                                       183, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox31.Text = string.Format("0X{0:X2}", a);
+                        textBox31.Text = string.Format("0X{0:X2}", response);
                         textBox31.Update();
                     }
                     else
@@ -332,10 +333,10 @@ namespace GenericHid
                     }
 
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                          184, out a, out b);
-                    if (2 == b)
+                                          184, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox32.Text = string.Format("0X{0:X2}", a);
+                        textBox32.Text = string.Format("0X{0:X2}", response);
                         textBox32.Update();
                     }
                     else
@@ -344,10 +345,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                       185, out a, out b);
-                    if (2 == b)
+                                       185, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox33.Text = string.Format("0X{0:X2}", a);
+                        textBox33.Text = string.Format("0X{0:X2}", response);
                         textBox33.Update();
                     }
                     else
@@ -356,10 +357,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                         186, out a, out b);
-                    if (2 == b)
+                         186, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox36.Text = string.Format("0X{0:X2}", a);
+                        textBox36.Text = string.Format("0X{0:X2}", response);
                         textBox36.Update();
                     }
                     else
@@ -368,10 +369,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                       187, out a, out b);
-                    if (2 == b)
+                                       187, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox34.Text = string.Format("0X{0:X2}", a);
+                        textBox34.Text = string.Format("0X{0:X2}", response);
                         textBox34.Update();
                     }
                     else
@@ -380,10 +381,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                        188, out a, out b);
-                    if (2 == b)
+                        188, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox37.Text = string.Format("0X{0:X2}", a);
+                        textBox37.Text = string.Format("0X{0:X2}", response);
                         textBox37.Update();
                     }
                     else
@@ -392,10 +393,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                        189, out a, out b);
-                    if (2 == b)
+                        189, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox35.Text = string.Format("0X{0:X2}", a);
+                        textBox35.Text = string.Format("0X{0:X2}", response);
                         textBox35.Update();
                     }
                     else
@@ -404,10 +405,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                        190, out a, out b);
-                    if (2 == b)
+                        190, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox38.Text = string.Format("0X{0:X2}", a);
+                        textBox38.Text = string.Format("0X{0:X2}", response);
                         textBox38.Update();
                     }
                     else
@@ -416,10 +417,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                        191, out a, out b);
-                    if (2 == b)
+                        191, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox39.Text = string.Format("0X{0:X2}", a);
+                        textBox39.Text = string.Format("0X{0:X2}", response);
                         textBox39.Update();
                     }
                     else
@@ -429,10 +430,10 @@ namespace GenericHid
                     }
 
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                            144, out a, out b);
-                    if (2 == b)
+                                            144, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox41.Text = string.Format("0X{0:X2}", a);
+                        textBox41.Text = string.Format("0X{0:X2}", response);
                         textBox41.Update();
                     }
                     else
@@ -441,10 +442,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                    151, out a, out b);
-                    if (2 == b)
+                                    151, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox40.Text = string.Format("0X{0:X2}", a);
+                        textBox40.Text = string.Format("0X{0:X2}", response);
                         textBox40.Update();
                     }
                     else
@@ -453,10 +454,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                                             153, out a, out b);
-                    if (2 == b)
+                                             153, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox42.Text = string.Format("0X{0:X2}", a);
+                        textBox42.Text = string.Format("0X{0:X2}", response);
                         textBox42.Update();
                     }
                     else
@@ -465,10 +466,10 @@ namespace GenericHid
                         noAnswerFg = true;
                     }
                     WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                         154, out a, out b);
-                    if (2 == b)
+                         154, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        textBox43.Text = string.Format("0X{0:X2}", a);
+                        textBox43.Text = string.Format("0X{0:X2}", response);
                         textBox43.Update();
                     }
                     else
@@ -483,13 +484,13 @@ namespace GenericHid
                         System.Windows.Forms.MessageBox.Show("No answer,please check the connection  of ballast and DALI master!");
                     }
                 }
-                else if (1 == b)
+                else if (1 == responseStatus)
                 {
                     // The status of the first query decides which message appears, and none of the
                     // fields below it were read.
                     System.Windows.Forms.MessageBox.Show("No answer,please check the device power and master linking status!");
                 }
-                else if (3 == b)
+                else if (3 == responseStatus)
                 {
                     System.Windows.Forms.MessageBox.Show("Occured something error,maybe the master is broken!");
                 }
@@ -503,7 +504,7 @@ namespace GenericHid
         //save button events: write the parameters to the selected ballast, broadcast or group
         private void button1_Click(object sender, System.EventArgs e)
         {
-            byte a, b;
+            byte response, responseStatus;
             // Nothing is sent when no address mode is chosen.
             if (0 == parametersChoice)
             {
@@ -514,9 +515,9 @@ namespace GenericHid
                 // Writes go out only if this query finds the ballast. Broadcast and group writes
                 // below skip this check.
                 WriteToDali_ReturnResponse((byte)((byte)numericUpDown2.Value << 1 | 1), // Address
-                145, out a, out b);
+                145, out response, out responseStatus);
 
-                if (2 == b)
+                if (2 == responseStatus)
                 {
                     // Each setting is two frames. First the control's value goes in a frame with
                     // 163, then after 25 ms the command goes to the target, so each command
@@ -666,7 +667,7 @@ namespace GenericHid
         //version Number,device type
         public void ledStatusNew(bool ledFlag, byte ledNum, System.Windows.Forms.Button led)
         {
-            byte a, b;
+            byte response, responseStatus;
             if (true == ledFlag)
             {
                 // Clicking the already selected led does nothing and sends no queries.
@@ -690,25 +691,25 @@ namespace GenericHid
 
                     // The address byte here comes from ledNum >> 1 | 1, e.g. ledNum 12 gives 7.
                     WriteToDali_ReturnResponse((byte)(ledNum >> 1 | 1), // Address
-151, out a, out b);
-                    if (2 == b)
+151, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
                         // Shown as two lowercase hex digits with no prefix, unlike the query
                         // form's 0X fields. A status of 3 or any other value leaves the previous
                         // text in place.
-                        Q_version.Text = string.Format("{0:x2}", a);
+                        Q_version.Text = string.Format("{0:x2}", response);
                     }
-                    else if (1 == b)
+                    else if (1 == responseStatus)
                     {
                         Q_version.Text = "not connected";
                     }
                     WriteToDali_ReturnResponse((byte)(ledNum >> 1 | 1), // Address
-                153, out a, out b);
-                    if (2 == b)
+                153, out response, out responseStatus);
+                    if (2 == responseStatus)
                     {
-                        Q_devType.Text = string.Format("{0:x2}",a);
+                        Q_devType.Text = string.Format("{0:x2}",response);
                     }
-                    else if (1 == b)
+                    else if (1 == responseStatus)
                     {
                         Q_devType.Text = "not connected";
                     }

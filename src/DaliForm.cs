@@ -97,7 +97,7 @@ namespace GenericHid
 
         //颜色演示
         private int hue360 = 0;
-        private Color c;
+        private Color demoColor;
 
         /// <summary>
         /// The commands of IEC 62386-102 offered on the Cmd tab, numbered as the standard numbers
