@@ -27,7 +27,7 @@ namespace GenericHid
 
                 for(byte i=0;i<8;i++)
                 {
-                    if(0x01==((getData>>i)&0x01))
+                    if(0x01==((getData>>i)&BIT0))
                     {
                         groupNumflag[i]=true;
                         switch(i)
@@ -97,7 +97,7 @@ namespace GenericHid
 
                 for(byte i=0;i<8;i++)
                 {
-                    if(0x01==((getData>>i)&0x01))
+                    if(0x01==((getData>>i)&BIT0))
                     {
                         groupNumflag[(byte)(i+8)]=true;
                         switch(i)

@@ -655,14 +655,14 @@ namespace GenericHid
             {
                 // Each status bit is shown on its own as "0" or "1", from bit 0 (SOB) up to bit 7
                 // (PF). For example, ledRet 0x05 shows SOB 1, LF 0, LAPO 1 and the rest 0.
-                Q_SOB.Text = String.Format("{0:x1}", (ledRet >> 0) & 0x01);   // Show the status of the "Status Information" bit.
-                Q_LF.Text = String.Format("{0:x1}", (ledRet >> 1) & 0x01);
-                Q_LAPO.Text = String.Format("{0:x1}", (ledRet >> 2) & 0x01);  // "LAMP POWER ON".
-                Q_LE.Text = String.Format("{0:x1}", (ledRet >> 3) & 0x01);
-                Q_FR.Text = String.Format("{0:x1}", (ledRet >> 4) & 0x01);
-                Q_RS.Text = String.Format("{0:x1}", (ledRet >> 5) & 0x01);
-                Q_MSA.Text = String.Format("{0:x1}", (ledRet >> 6) & 0x01);
-                Q_PF.Text = String.Format("{0:x1}", (ledRet >> 7) & 0x01);
+                Q_SOB.Text = String.Format("{0:x1}", (ledRet >> 0) & BIT0);   // Show the status of the "Status Information" bit.
+                Q_LF.Text = String.Format("{0:x1}", (ledRet >> 1) & BIT0);
+                Q_LAPO.Text = String.Format("{0:x1}", (ledRet >> 2) & BIT0);  // "LAMP POWER ON".
+                Q_LE.Text = String.Format("{0:x1}", (ledRet >> 3) & BIT0);
+                Q_FR.Text = String.Format("{0:x1}", (ledRet >> 4) & BIT0);
+                Q_RS.Text = String.Format("{0:x1}", (ledRet >> 5) & BIT0);
+                Q_MSA.Text = String.Format("{0:x1}", (ledRet >> 6) & BIT0);
+                Q_PF.Text = String.Format("{0:x1}", (ledRet >> 7) & BIT0);
             }
             else if (0x01 == responseStatus)
             {
