@@ -9,7 +9,7 @@ using Xunit;
 namespace GenericHid.Tests
 {
     /// <summary>
-    /// The rules, branches and error paths that the jobs rest on.
+    /// The rules, branches and error paths that the form's work rests on.
     /// </summary>
     public class RuleTests
     {

@@ -6,9 +6,9 @@ using Xunit;
 namespace GenericHid.Tests
 {
     /// <summary>
-    /// One test for each job of the program, through the form and the stand-in master.
+    /// One test for each thing a user does with the form, through the stand-in master.
     /// </summary>
-    public class JobTests
+    public class FormTests
     {
         private static string Levels(FormDriver driver)
         {
